@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+
+namespace Torlatix.Cloud.Clients.FlexiCapture.Main
+{
+    [DebuggerStepThrough()]
+    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace = "urn:FlexiCaptureWebServices")]
+    internal class GetBLOBRequestBody
+    {
+
+        [DataMemberAttribute(Order = 0)]
+        public int requestedSize;
+
+        public GetBLOBRequestBody()
+        {
+        }
+
+        public GetBLOBRequestBody(int requestedSize)
+        {
+            this.requestedSize = requestedSize;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+
+namespace Torlatix.Cloud.Clients.FlexiCapture.Main
+{
+    [DebuggerStepThrough()]
+    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped = false)]
+    internal class GetLoggedOnUserNameResponse
+    {
+
+        [MessageBodyMemberAttribute(Name = "GetLoggedOnUserNameResponse", Namespace = "urn:FlexiCaptureWebServices", Order = 0)]
+        public GetLoggedOnUserNameResponseBody Body;
+
+        public GetLoggedOnUserNameResponse()
+        {
+        }
+
+        public GetLoggedOnUserNameResponse(GetLoggedOnUserNameResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+}

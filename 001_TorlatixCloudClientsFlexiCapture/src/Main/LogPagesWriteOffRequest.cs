@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+
+namespace Torlatix.Cloud.Clients.FlexiCapture.Main
+{
+    [DebuggerStepThrough()]
+    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped = false)]
+    internal class LogPagesWriteOffRequest
+    {
+
+        [MessageBodyMemberAttribute(Name = "LogPagesWriteOff", Namespace = "urn:FlexiCaptureWebServices", Order = 0)]
+        public LogPagesWriteOffRequestBody Body;
+
+        public LogPagesWriteOffRequest()
+        {
+        }
+
+        public LogPagesWriteOffRequest(LogPagesWriteOffRequestBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+
+namespace Torlatix.Cloud.Clients.FlexiCapture.Main
+{
+    [DebuggerStepThrough()]
+    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute()]
+    internal class UpdateWorkstationTypeResponseBody
+    {
+
+        public UpdateWorkstationTypeResponseBody()
+        {
+        }
+    }
+}

@@ -15,6 +15,8 @@ using Torlatix.Cloud.Clients.FlexiCapture.Models;
 
 namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
 {
+    using Task = System.Threading.Tasks.Task;
+
     public sealed class BatchBuilder : IHttpContainer
     {
         private readonly HttpSoapClient<FlexiCaptureWebServiceSoapClient, FlexiCaptureWebServiceSoap> _client;

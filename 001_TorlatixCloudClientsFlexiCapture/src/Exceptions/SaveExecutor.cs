@@ -4,6 +4,8 @@ using Torlatix.Cloud.Clients.FlexiCapture.Contexts;
 
 namespace Torlatix.Cloud.Clients.FlexiCapture.Exceptions
 {
+    using Task = System.Threading.Tasks.Task;
+
     public static class SaveExecutor
     {
         /// <summary>

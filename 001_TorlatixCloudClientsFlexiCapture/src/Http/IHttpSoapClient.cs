@@ -3,6 +3,8 @@ using System.Threading.Tasks;
 
 namespace Torlatix.Cloud.Clients.FlexiCapture.Http
 {
+    using Task = System.Threading.Tasks.Task;
+
     public interface IHttpSoapClient<TClient> : IHttpContainer, ICloneable<IHttpSoapClient<TClient>>
     {
         /// <summary>

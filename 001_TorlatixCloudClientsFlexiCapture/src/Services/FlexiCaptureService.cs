@@ -15,6 +15,8 @@ using Torlatix.Cloud.Clients.FlexiCapture.Http.WebProxy;
 
 namespace Torlatix.Cloud.Clients.FlexiCapture.Services
 {
+	using Task = System.Threading.Tasks.Task;
+
 	public sealed class FlexiCaptureService : IHttpContainer
 	{
 		private readonly string _tenant;

@@ -11,6 +11,8 @@ using System.Threading.Tasks;
 
 namespace Torlatix.Cloud.Clients.FlexiCapture.DataSet.Builders
 {
+    using Task = System.Threading.Tasks.Task;
+
     /// <summary>
     /// Wraps the SOAP calls for one data set; every call is addressed by the project, template and
     /// data set name held in Context.

@@ -11,6 +11,8 @@ using System.Threading.Tasks;
 
 namespace Torlatix.Cloud.Clients.FlexiCapture.Builders.FileApi
 {
+    using Task = System.Threading.Tasks.Task;
+
     /// <summary>
     /// Unset version, parent id and object type go out as their zero defaults, since nothing here
     /// requires the setters to be called.

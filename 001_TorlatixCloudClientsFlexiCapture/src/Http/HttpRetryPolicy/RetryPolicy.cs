@@ -8,6 +8,8 @@ using Polly.Retry;
 
 namespace Torlatix.Cloud.Clients.FlexiCapture.Http.HttpRetryPolicy
 {
+    using Task = System.Threading.Tasks.Task;
+
     /// <summary>
     /// Wraps a call in a Polly retry policy built fresh on each ExecuteAsync, so every call gets
     /// its own try counter.

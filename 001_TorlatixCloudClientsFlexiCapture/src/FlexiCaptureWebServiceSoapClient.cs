@@ -786,12 +786,12 @@ namespace Torlatix.Cloud.Clients.FlexiCapture {
             return ((Torlatix.Cloud.Clients.FlexiCapture.FlexiCaptureWebServiceSoap)(this)).GetCurrentUserIdentityAsync(inValue);
         }
 
-        public virtual Task OpenAsync() {
-            return Task.Factory.FromAsync(((ICommunicationObject)(this)).BeginOpen(null, null), ((ICommunicationObject)(this)).EndOpen);
+        public virtual System.Threading.Tasks.Task OpenAsync() {
+            return System.Threading.Tasks.Task.Factory.FromAsync(((ICommunicationObject)(this)).BeginOpen(null, null), ((ICommunicationObject)(this)).EndOpen);
         }
 
-        public virtual Task CloseAsync() {
-            return Task.Factory.FromAsync(((ICommunicationObject)(this)).BeginClose(null, null), ((ICommunicationObject)(this)).EndClose);
+        public virtual System.Threading.Tasks.Task CloseAsync() {
+            return System.Threading.Tasks.Task.Factory.FromAsync(((ICommunicationObject)(this)).BeginClose(null, null), ((ICommunicationObject)(this)).EndClose);
         }
 
         private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration) {

@@ -83,14 +83,14 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void OpenProject(int sessionId, int projectId);
 
         [OperationContract(Action = "#OpenProject", ReplyAction = "*")]
-        Task OpenProjectAsync(int sessionId, int projectId);
+        System.Threading.Tasks.Task OpenProjectAsync(int sessionId, int projectId);
 
         [OperationContract(Action = "#CloseProject", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#CloseProject", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void CloseProject(int sessionId, int projectId);
 
         [OperationContract(Action = "#CloseProject", ReplyAction = "*")]
-        Task CloseProjectAsync(int sessionId, int projectId);
+        System.Threading.Tasks.Task CloseProjectAsync(int sessionId, int projectId);
 
         [OperationContract(Action = "#GetBatches", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetBatches", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -179,7 +179,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void TryDeleteBatches(int sessionId, batchIds batchIds);
 
         [OperationContract(Action = "#TryDeleteBatches", ReplyAction = "*")]
-        Task TryDeleteBatchesAsync(int sessionId, batchIds batchIds);
+        System.Threading.Tasks.Task TryDeleteBatchesAsync(int sessionId, batchIds batchIds);
 
         [OperationContract(Action = "#LoadBatch", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#LoadBatch", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -207,21 +207,21 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void CloseBatch(int sessionId, int batchId);
 
         [OperationContract(Action = "#CloseBatch", ReplyAction = "*")]
-        Task CloseBatchAsync(int sessionId, int batchId);
+        System.Threading.Tasks.Task CloseBatchAsync(int sessionId, int batchId);
 
         [OperationContract(Action = "#CommitChanges", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#CommitChanges", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void CommitChanges(int sessionId, int batchId);
 
         [OperationContract(Action = "#CommitChanges", ReplyAction = "*")]
-        Task CommitChangesAsync(int sessionId, int batchId);
+        System.Threading.Tasks.Task CommitChangesAsync(int sessionId, int batchId);
 
         [OperationContract(Action = "#RollbackChanges", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#RollbackChanges", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void RollbackChanges(int sessionId, int batchId);
 
         [OperationContract(Action = "#RollbackChanges", ReplyAction = "*")]
-        Task RollbackChangesAsync(int sessionId, int batchId);
+        System.Threading.Tasks.Task RollbackChangesAsync(int sessionId, int batchId);
 
         [OperationContract(Action = "#AttachToEditSession", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#AttachToEditSession", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -235,7 +235,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void UpdateBatchStatistics(int batchId);
 
         [OperationContract(Action = "#UpdateBatchStatistics", ReplyAction = "*")]
-        Task UpdateBatchStatisticsAsync(int batchId);
+        System.Threading.Tasks.Task UpdateBatchStatisticsAsync(int batchId);
 
         [OperationContract(Action = "#GetBatchIdsRange", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetBatchIdsRange", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -300,14 +300,14 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void SaveDocuments(locks locks, documents documents, int projectId);
 
         [OperationContract(Action = "#SaveDocuments", ReplyAction = "*")]
-        Task SaveDocumentsAsync(locks locks, documents documents, int projectId);
+        System.Threading.Tasks.Task SaveDocumentsAsync(locks locks, documents documents, int projectId);
 
         [OperationContract(Action = "#SaveBatchItems", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#SaveBatchItems", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void SaveBatchItems(int sessionId, int projectId, items items);
 
         [OperationContract(Action = "#SaveBatchItems", ReplyAction = "*")]
-        Task SaveBatchItemsAsync(int sessionId, int projectId, items items);
+        System.Threading.Tasks.Task SaveBatchItemsAsync(int sessionId, int projectId, items items);
 
         [OperationContract(Action = "#LoadDocumentSourceImage", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#LoadDocumentSourceImage", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -436,7 +436,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void UndoCheckoutTemplate(int sessionId, int templateId);
 
         [OperationContract(Action = "#UndoCheckoutTemplate", ReplyAction = "*")]
-        Task UndoCheckoutTemplateAsync(int sessionId, int templateId);
+        System.Threading.Tasks.Task UndoCheckoutTemplateAsync(int sessionId, int templateId);
 
         [OperationContract(Action = "#UpdateTemplateInfo", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#UpdateTemplateInfo", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -450,7 +450,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void MoveTemplate(int sessionId, int templateId, int projectId, int previousId);
 
         [OperationContract(Action = "#MoveTemplate", ReplyAction = "*")]
-        Task MoveTemplateAsync(int sessionId, int templateId, int projectId, int previousId);
+        System.Threading.Tasks.Task MoveTemplateAsync(int sessionId, int templateId, int projectId, int previousId);
 
         [OperationContract(Action = "#LoadTemplateAttachment", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#LoadTemplateAttachment", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -570,7 +570,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void CloseSession(int sessionId);
 
         [OperationContract(Action = "#CloseSession", ReplyAction = "*")]
-        Task CloseSessionAsync(int sessionId);
+        System.Threading.Tasks.Task CloseSessionAsync(int sessionId);
 
         [OperationContract(Action = "#GetSessionInfo", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetSessionInfo", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -584,7 +584,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void UpdateSessionLastAccessTime(int sessionId);
 
         [OperationContract(Action = "#UpdateSessionLastAccessTime", ReplyAction = "*")]
-        Task UpdateSessionLastAccessTimeAsync(int sessionId);
+        System.Threading.Tasks.Task UpdateSessionLastAccessTimeAsync(int sessionId);
 
         [OperationContract(Action = "#CreateTask", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#CreateTask", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -598,7 +598,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void CreateTasksForFreeDocuments(int sessionId, int batchId);
 
         [OperationContract(Action = "#CreateTasksForFreeDocuments", ReplyAction = "*")]
-        Task CreateTasksForFreeDocumentsAsync(int sessionId, int batchId);
+        System.Threading.Tasks.Task CreateTasksForFreeDocumentsAsync(int sessionId, int batchId);
 
         [OperationContract(Action = "#OpenTask", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#OpenTask", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -626,7 +626,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void CommitTaskResults(int sessionId, int taskId);
 
         [OperationContract(Action = "#CommitTaskResults", ReplyAction = "*")]
-        Task CommitTaskResultsAsync(int sessionId, int taskId);
+        System.Threading.Tasks.Task CommitTaskResultsAsync(int sessionId, int taskId);
 
         [OperationContract(Action = "#CloseTask", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#CloseTask", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -688,7 +688,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void SetCurrentTask(int sessionId, int taskId);
 
         [OperationContract(Action = "#SetCurrentTask", ReplyAction = "*")]
-        Task SetCurrentTaskAsync(int sessionId, int taskId);
+        System.Threading.Tasks.Task SetCurrentTaskAsync(int sessionId, int taskId);
 
         [OperationContract(Action = "#GetTaskEditSessionId", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetTaskEditSessionId", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -747,7 +747,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void SaveRoutingSchema(int projectId, int batchTypeId, bool deleteExported, int deleteExportedDelay, routingNodes routingNodes);
 
         [OperationContract(Action = "#SaveRoutingSchema", ReplyAction = "*")]
-        Task SaveRoutingSchemaAsync(int projectId, int batchTypeId, bool deleteExported, int deleteExportedDelay, routingNodes routingNodes);
+        System.Threading.Tasks.Task SaveRoutingSchemaAsync(int projectId, int batchTypeId, bool deleteExported, int deleteExportedDelay, routingNodes routingNodes);
 
         [OperationContract(Action = "#GetTaskItems", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetTaskItems", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -779,14 +779,14 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void SetTaskProcessingStage(int sessionId, int taskId, int stageExternalId);
 
         [OperationContract(Action = "#SetTaskProcessingStage", ReplyAction = "*")]
-        Task SetTaskProcessingStageAsync(int sessionId, int taskId, int stageExternalId);
+        System.Threading.Tasks.Task SetTaskProcessingStageAsync(int sessionId, int taskId, int stageExternalId);
 
         [OperationContract(Action = "#SetTaskAttributes", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#SetTaskAttributes", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void SetTaskAttributes(int sessionId, int taskId, uint attributes);
 
         [OperationContract(Action = "#SetTaskAttributes", ReplyAction = "*")]
-        Task SetTaskAttributesAsync(int sessionId, int taskId, uint attributes);
+        System.Threading.Tasks.Task SetTaskAttributesAsync(int sessionId, int taskId, uint attributes);
 
         [OperationContract(Action = "#GetParentTaskStageId", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetParentTaskStageId", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -845,7 +845,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void WriteToLog(long clientTime, records records);
 
         [OperationContract(Action = "#WriteToLog", ReplyAction = "*")]
-        Task WriteToLogAsync(long clientTime, records records);
+        System.Threading.Tasks.Task WriteToLogAsync(long clientTime, records records);
 
         [OperationContract(Action = "#RegisterProcessingNode", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#RegisterProcessingNode", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -929,7 +929,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void InitializeAdminAccount();
 
         [OperationContract(Action = "#InitializeAdminAccount", ReplyAction = "*")]
-        Task InitializeAdminAccountAsync();
+        System.Threading.Tasks.Task InitializeAdminAccountAsync();
 
         [OperationContract(Action = "#CheckServerConnection", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#CheckServerConnection", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1015,14 +1015,14 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void DeleteProject(int projectId);
 
         [OperationContract(Action = "#DeleteProject", ReplyAction = "*")]
-        Task DeleteProjectAsync(int projectId);
+        System.Threading.Tasks.Task DeleteProjectAsync(int projectId);
 
         [OperationContract(Action = "#EnableProjectHotFolder", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#EnableProjectHotFolder", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void EnableProjectHotFolder(int projectId, bool enableHotFolder);
 
         [OperationContract(Action = "#EnableProjectHotFolder", ReplyAction = "*")]
-        Task EnableProjectHotFolderAsync(int projectId, bool enableHotFolder);
+        System.Threading.Tasks.Task EnableProjectHotFolderAsync(int projectId, bool enableHotFolder);
 
         [OperationContract(Action = "#GetLicenseParameters", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetLicenseParameters", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1036,21 +1036,21 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void UpdateLicenseParameters(int sessionId, licenseInfo1 licenseInfo);
 
         [OperationContract(Action = "#UpdateLicenseParameters", ReplyAction = "*")]
-        Task UpdateLicenseParametersAsync(int sessionId, licenseInfo1 licenseInfo);
+        System.Threading.Tasks.Task UpdateLicenseParametersAsync(int sessionId, licenseInfo1 licenseInfo);
 
         [OperationContract(Action = "#ResetLicenseParametersForAllTenants", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#ResetLicenseParametersForAllTenants", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void ResetLicenseParametersForAllTenants(int sessionId);
 
         [OperationContract(Action = "#ResetLicenseParametersForAllTenants", ReplyAction = "*")]
-        Task ResetLicenseParametersForAllTenantsAsync(int sessionId);
+        System.Threading.Tasks.Task ResetLicenseParametersForAllTenantsAsync(int sessionId);
 
         [OperationContract(Action = "#ResetLicenseParametersForTenant", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#ResetLicenseParametersForTenant", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void ResetLicenseParametersForTenant(int sessionId, int tenantId);
 
         [OperationContract(Action = "#ResetLicenseParametersForTenant", ReplyAction = "*")]
-        Task ResetLicenseParametersForTenantAsync(int sessionId, int tenantId);
+        System.Threading.Tasks.Task ResetLicenseParametersForTenantAsync(int sessionId, int tenantId);
 
         [OperationContract(Action = "#GetNewTicket", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetNewTicket", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1071,7 +1071,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void ReleaseTicket(int sessionId, int ticketId);
 
         [OperationContract(Action = "#ReleaseTicket", ReplyAction = "*")]
-        Task ReleaseTicketAsync(int sessionId, int ticketId);
+        System.Threading.Tasks.Task ReleaseTicketAsync(int sessionId, int ticketId);
 
         [OperationContract(Action = "#GetTickets", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetTickets", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1129,7 +1129,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void SaveWorkstationTypes(int projectId, workstationTypes workstationTypes);
 
         [OperationContract(Action = "#SaveWorkstationTypes", ReplyAction = "*")]
-        Task SaveWorkstationTypesAsync(int projectId, workstationTypes workstationTypes);
+        System.Threading.Tasks.Task SaveWorkstationTypesAsync(int projectId, workstationTypes workstationTypes);
 
         [OperationContract(Action = "#AddWorkstationType", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#AddWorkstationType", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1143,7 +1143,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void DeleteWorkstationType(int typeId);
 
         [OperationContract(Action = "#DeleteWorkstationType", ReplyAction = "*")]
-        Task DeleteWorkstationTypeAsync(int typeId);
+        System.Threading.Tasks.Task DeleteWorkstationTypeAsync(int typeId);
 
         [OperationContract(Action = "#UpdateWorkstationType", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#UpdateWorkstationType", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1166,7 +1166,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void SaveRoles(int projectId, roles roles);
 
         [OperationContract(Action = "#SaveRoles", ReplyAction = "*")]
-        Task SaveRolesAsync(int projectId, roles roles);
+        System.Threading.Tasks.Task SaveRolesAsync(int projectId, roles roles);
 
         [OperationContract(Action = "#AddRole", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#AddRole", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1180,7 +1180,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void DeleteRole(int roleId);
 
         [OperationContract(Action = "#DeleteRole", ReplyAction = "*")]
-        Task DeleteRoleAsync(int roleId);
+        System.Threading.Tasks.Task DeleteRoleAsync(int roleId);
 
         [OperationContract(Action = "#UpdateRole", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#UpdateRole", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1233,7 +1233,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void UnlockTemplateCaches(int projectId, int templateId, int sessionId);
 
         [OperationContract(Action = "#UnlockTemplateCaches", ReplyAction = "*")]
-        Task UnlockTemplateCachesAsync(int projectId, int templateId, int sessionId);
+        System.Threading.Tasks.Task UnlockTemplateCachesAsync(int projectId, int templateId, int sessionId);
 
         [OperationContract(Action = "#DBCacheLookup", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#DBCacheLookup", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1291,7 +1291,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void DeleteRequest(int requestId, int sessionId);
 
         [OperationContract(Action = "#DeleteRequest", ReplyAction = "*")]
-        Task DeleteRequestAsync(int requestId, int sessionId);
+        System.Threading.Tasks.Task DeleteRequestAsync(int requestId, int sessionId);
 
         [OperationContract(Action = "#GetRequestStatus", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetRequestStatus", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1307,7 +1307,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void SetRequestStatus(int requestId, int status);
 
         [OperationContract(Action = "#SetRequestStatus", ReplyAction = "*")]
-        Task SetRequestStatusAsync(int requestId, int status);
+        System.Threading.Tasks.Task SetRequestStatusAsync(int requestId, int status);
 
         [OperationContract(Action = "#GetRequests", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetRequests", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1330,21 +1330,21 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void StartCleanupJob();
 
         [OperationContract(Action = "#StartCleanupJob", ReplyAction = "*")]
-        Task StartCleanupJobAsync();
+        System.Threading.Tasks.Task StartCleanupJobAsync();
 
         [OperationContract(Action = "#CalculateProductivity", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#CalculateProductivity", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void CalculateProductivity();
 
         [OperationContract(Action = "#CalculateProductivity", ReplyAction = "*")]
-        Task CalculateProductivityAsync();
+        System.Threading.Tasks.Task CalculateProductivityAsync();
 
         [OperationContract(Action = "#StatisticCalculatePagesWriteOff", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#StatisticCalculatePagesWriteOff", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void StatisticCalculatePagesWriteOff();
 
         [OperationContract(Action = "#StatisticCalculatePagesWriteOff", ReplyAction = "*")]
-        Task StatisticCalculatePagesWriteOffAsync();
+        System.Threading.Tasks.Task StatisticCalculatePagesWriteOffAsync();
 
         [OperationContract(Action = "#GetMessagesToSend", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetMessagesToSend", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1374,7 +1374,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void DeleteMessage(int sessionId, int messageId);
 
         [OperationContract(Action = "#DeleteMessage", ReplyAction = "*")]
-        Task DeleteMessageAsync(int sessionId, int messageId);
+        System.Threading.Tasks.Task DeleteMessageAsync(int sessionId, int messageId);
 
         [OperationContract(Action = "#GetMailingList", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetMailingList", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1427,7 +1427,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void DeleteTenant(int tenantId);
 
         [OperationContract(Action = "#DeleteTenant", ReplyAction = "*")]
-        Task DeleteTenantAsync(int tenantId);
+        System.Threading.Tasks.Task DeleteTenantAsync(int tenantId);
 
         [OperationContract(Action = "#GetTenants", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#GetTenants", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1491,7 +1491,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void ResetIsEulaAcceptedForAll();
 
         [OperationContract(Action = "#ResetIsEulaAcceptedForAll", ReplyAction = "*")]
-        Task ResetIsEulaAcceptedForAllAsync();
+        System.Threading.Tasks.Task ResetIsEulaAcceptedForAllAsync();
 
         [OperationContract(Action = "#IsTaskModified", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#IsTaskModified", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
@@ -1507,14 +1507,14 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Main
         void ExportBatchReporting();
 
         [OperationContract(Action = "#ExportBatchReporting", ReplyAction = "*")]
-        Task ExportBatchReportingAsync();
+        System.Threading.Tasks.Task ExportBatchReportingAsync();
 
         [OperationContract(Action = "#CleanupBatchReporting", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#CleanupBatchReporting", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]
         void CleanupBatchReporting(int tenantId);
 
         [OperationContract(Action = "#CleanupBatchReporting", ReplyAction = "*")]
-        Task CleanupBatchReportingAsync(int tenantId);
+        System.Threading.Tasks.Task CleanupBatchReportingAsync(int tenantId);
 
         [OperationContract(Action = "#LoadTokenInfo", ReplyAction = "*")]
         [FaultContract(typeof(string), Action = "#LoadTokenInfo", Name = "ServerFault", Namespace = "urn:FlexiCaptureExceptions")]

@@ -6,8 +6,6 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.DataSet {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://TORLATIX.com/FlexiCapture/DatasetServerAPI/v2/SmallWebServices")]
     [DataContractAttribute(Name="TransactionResult", Namespace="http://TORLATIX.com/FlexiCapture/DatasetServerAPI/v2/SmallWebServices")]
     public enum TransactionResult {

@@ -179,9 +179,14 @@ namespace Torlatix.FlexiCapture.Connect.Processing.Projects.Import
 
         private void CreateBatch(DirectoryInfo sourceDirectory, DirectoryInfo batchesDirectory, FileInfo[] files)
         {
-            // The name carries the time down to milliseconds, so two batches made within the same
-            // millisecond would share one folder.
+            // The name carries the time down to milliseconds; a name already taken by a batch made
+            // within the same millisecond waits for the next one, so each batch has its own folder.
             var batchName = CreateBatchName();
+            while (Directory.Exists(Path.Combine(batchesDirectory.FullName, batchName)))
+            {
+                System.Threading.Thread.Sleep(1);
+                batchName = CreateBatchName();
+            }
             var batchDirectory = batchesDirectory.CreateSubdirectory(batchName);
             _logger.Information(
                 $"{files.Length} files found in the {sourceDirectory} directory. Directory {batchName} " +

@@ -519,7 +519,7 @@ namespace FlexiCaptureServer
                 new XElement("Source", new XAttribute("FileName", document.SourceFileName), new XAttribute("Size", content.Length),
                     new XAttribute("Pages", pageCount), new XAttribute("Sha256", sha256)),
                 new XElement("Fields", fields.Select(f => new XElement("Field", new XAttribute("Name", f.Key), f.Value))),
-                text != null ? new XElement("Text", text) : null);
+                text != null ? new XElement("Text", Regex.Replace(text, @"[\x00-\x08\x0B\x0C\x0E-\x1F\uFFFE\uFFFF]", "")) : null);
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + Environment.NewLine + xml;
         }
 

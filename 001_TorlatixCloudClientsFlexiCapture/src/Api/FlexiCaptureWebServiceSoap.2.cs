@@ -279,8 +279,8 @@ internal interface FlexiCaptureWebServiceSoap {
     [return: System.ServiceModel.MessageParameterAttribute(Name="result")]
     System.Threading.Tasks.Task<bool> OpenTaskAsync(int sessionId, int taskId);
     
-    [System.ServiceModel.OperationContractAttribute(Action="#OpenTask", ReplyAction="*")]
-    [System.ServiceModel.FaultContractAttribute(typeof(string), Action="#OpenTask", Name="ServerFault", Namespace="urn:FlexiCaptureExceptions")]
+    [System.ServiceModel.OperationContractAttribute(Action="#OpenTaskWithStageCheck", ReplyAction="*")]
+    [System.ServiceModel.FaultContractAttribute(typeof(string), Action="#OpenTaskWithStageCheck", Name="ServerFault", Namespace="urn:FlexiCaptureExceptions")]
     [return: System.ServiceModel.MessageParameterAttribute(Name="result")]
     System.Threading.Tasks.Task<bool> OpenTaskWithStageCheckAsync(int sessionId, int taskId);
     

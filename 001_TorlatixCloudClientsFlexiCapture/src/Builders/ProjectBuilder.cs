@@ -248,7 +248,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
 
             // A batch with stage external id 0 maps to status -1. Batch names become keys, so
             // duplicate names make ToDictionary throw.
-            return response.Body.batches.Select(x => new KeyValuePair<string, ProcessingStatus>(x.Name, (ProcessingStatus) (x.StageExternalId == 0 ? -1 : stages.Body.stages.Find(m => m.ExternalId == x.StageExternalId).Type))).ToDictionary(x => x.Key, x => x.Value);
+            return response.Body.batches?.Select(x => new KeyValuePair<string, ProcessingStatus>(x.Name, (ProcessingStatus) (x.StageExternalId == 0 ? -1 : stages.Body.stages.Find(m => m.ExternalId == x.StageExternalId).Type))).ToDictionary(x => x.Key, x => x.Value) ?? new Dictionary<string, ProcessingStatus>();
         }
     }
 }

@@ -21,9 +21,18 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Extensions
         /// </summary>
         internal static string GetPseudoExternalId(this Document doc)
         {
-            return doc == null 
-                ? null 
-                : BitConverter.ToString(CryptoProvider.ComputeHash(Encoding.GetBytes($"{doc.BatchId}.{doc.Id}"))).Replace("-", string.Empty).ToLowerInvariant().Substring(0, 24);
+            if (doc == null)
+            {
+                return null;
+            }
+
+            byte[] hash;
+            lock (CryptoProvider)
+            {
+                hash = CryptoProvider.ComputeHash(Encoding.GetBytes($"{doc.BatchId}.{doc.Id}"));
+            }
+
+            return BitConverter.ToString(hash).Replace("-", string.Empty).ToLowerInvariant().Substring(0, 24);
         }
     }
 }

@@ -63,6 +63,11 @@ namespace Torlatix.Tests
                 var message = FCEncryptionService.Create(encryption).DecryptString(headers["X-IPWhiteList-Message"]);
                 Assert.Contains("\"type\":\"noCheckNeed\"", message);
                 Assert.Contains("\"tenant\":\"t1\"", message);
+
+                var other = new FlexiCaptureService("t2", new FlexiCaptureConfig(url, "admin", "secret", encryptionParams: encryption));
+                other.HttpHeaders.AddNoCheckIpNeed("t2");
+                var otherMessage = FCEncryptionService.Create(encryption).DecryptString(new Dictionary<string, string>(other.HttpHeaders)["X-IPWhiteList-Message"]);
+                Assert.Contains("\"tenant\":\"t2\"", otherMessage);
             }
             finally
             {

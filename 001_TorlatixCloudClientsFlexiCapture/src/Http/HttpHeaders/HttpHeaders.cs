@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using Torlatix.Cloud.Clients.FlexiCapture.Services;
 
 namespace Torlatix.Cloud.Clients.FlexiCapture.Http.HttpHeaders
@@ -42,12 +43,14 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Http.HttpHeaders
             // Without an encryption service the IP-check header is left out entirely.
             if (_fcEncryptionService != null)
             {
-                // The encrypted message is cached across all instances, so callers with different
-                // tenants share one cached value until it expires.
+                // The encrypted message is cached across all instances, one cached value per tenant
+                // until it expires.
+                _NoCheckNeedCache.TryGetValue(tenantName ?? string.Empty, out var cache);
                 this[IPWhiteListMessageHeaderName] = GetCachedOrCalcValue(
-                    ref _NoCheckNeedCache,
+                    ref cache,
                     () => _fcEncryptionService.EncryptString(MessageHelper.NoCheckNeedMessage(tenantName)),
                     _ttlForEncryptionHeaders);
+                _NoCheckNeedCache[tenantName ?? string.Empty] = cache;
             }
         }
         
@@ -55,10 +58,12 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Http.HttpHeaders
         {
             if (_fcEncryptionService != null)
             {
+                _CheckIpCache.TryGetValue(tenantName ?? string.Empty, out var cache);
                 this[IPWhiteListMessageHeaderName] = GetCachedOrCalcValue(
-                    ref _CheckIpCache,
+                    ref cache,
                     () => _fcEncryptionService.EncryptString(MessageHelper.CheckIpMessage(tenantName)),
                     _ttlForEncryptionHeaders);
+                _CheckIpCache[tenantName ?? string.Empty] = cache;
 
                 // The forwarded IP is added only when encryption is configured.
                 AddUserIp(userIp);
@@ -102,8 +107,8 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Http.HttpHeaders
             }
         }
 
-        private static TtlValue<string> _NoCheckNeedCache;
-        private static TtlValue<string> _CheckIpCache;
+        private static readonly ConcurrentDictionary<string, TtlValue<string>> _NoCheckNeedCache = new ConcurrentDictionary<string, TtlValue<string>>();
+        private static readonly ConcurrentDictionary<string, TtlValue<string>> _CheckIpCache = new ConcurrentDictionary<string, TtlValue<string>>();
 
         /// <summary>
         /// A null ttl disables caching and encrypts on every call. Otherwise a value is reused

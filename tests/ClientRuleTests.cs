@@ -90,6 +90,12 @@ namespace Torlatix.Tests
             var tampered = (encrypted[0] == '0' ? "1" : "0") + encrypted.Substring(1);
             Assert.Null(service.DecryptString(tampered));
             Assert.Null(FCEncryptionService.Create(new Dictionary<string, string> { ["algorithm"] = "AES" }));
+            var unfitKey = System.Threading.Tasks.Task.Run(() => FCEncryptionService.Create(new Dictionary<string, string>
+            {
+                ["algorithm"] = "", ["key"] = "0011223344", ["validationKey"] = "0F1E2D3C4B5A6978"
+            }));
+            Assert.True(unfitKey.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Null(unfitKey.Result);
         }
 
         [Fact]

@@ -244,6 +244,10 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Services
 					{
 						return true;
 					}
+					if (legalKeySizes.SkipSize == 0)
+					{
+						break;
+					}
 				}
 			}
 			return false;

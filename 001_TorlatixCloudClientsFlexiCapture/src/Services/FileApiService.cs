@@ -23,13 +23,24 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Services
 				{
 					client.Timeout = context.Timeout;
 				}
+				var buffer = context.RetryPolicy != null ? await content.ReadAsByteArrayAsync() : null;
 				return await (context.RetryPolicy?.ExecuteAsync(async () =>
 					{
-						var httpRequestMessage = createRequestMessage(context, content);
+						var httpRequestMessage = createRequestMessage(context, copyContent(content, buffer));
 						return await sendRequestAsync(httpRequestMessage, client, completionOption);
 					}) ??
 					sendRequestAsync(createRequestMessage(context, content), client, completionOption));
 			}
+		}
+
+		private static HttpContent copyContent(HttpContent content, byte[] buffer)
+		{
+			var copy = new ByteArrayContent(buffer);
+			foreach (var header in content.Headers)
+			{
+				copy.Headers.TryAddWithoutValidation(header.Key, header.Value);
+			}
+			return copy;
 		}
 
 		private static HttpRequestMessage createRequestMessage(ProjectContext context, HttpContent content)

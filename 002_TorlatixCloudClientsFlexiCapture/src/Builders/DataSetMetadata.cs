@@ -44,17 +44,26 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.DataSet.Builders
                 return Array.Empty<DataSetColumn>();
             }
 
-            // The template's default namespace is registered under its own prefix so the XPath
-            // query can name DataSet elements.
+            // The template's default namespace is registered under its own prefix, or under a local
+            // prefix when it has none, so the XPath query can name DataSet elements.
             XNamespace ns = templateContent.Root.GetDefaultNamespace();
             var tmpl = templateContent.Root.GetPrefixOfNamespace(ns);
+            if (string.IsNullOrEmpty(tmpl))
+            {
+                tmpl = "tmpl";
+            }
 
             var nsMgr = new XmlNamespaceManager(new NameTable());
-            nsMgr.AddNamespace(tmpl, ns.NamespaceName);
+            var dataSetPath = "//DataSet";
+            if (ns != XNamespace.None)
+            {
+                nsMgr.AddNamespace(tmpl, ns.NamespaceName);
+                dataSetPath = "//" + tmpl + ":DataSet";
+            }
 
             // Every DataSet element whose Name equals the context's data set contributes its
             // Column children; with no match the result is empty.
-            var columnsElements = from dset in templateContent.XPathSelectElements("//" + tmpl + ":DataSet", nsMgr)
+            var columnsElements = from dset in templateContent.XPathSelectElements(dataSetPath, nsMgr)
                                   where dset.Attribute("Name")?.Value == Context.DataSetName
                                   from column in dset.Elements(ns + "Column")
                                   select column;

@@ -37,6 +37,12 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.DataSet.Tools.Serializations
             var array = Array.CreateInstance(type, values.Length);
             for (var i = 0; i < values.Length; ++i)
             {
+                // Empty or whitespace-only elements keep the element type's default value.
+                if (string.IsNullOrWhiteSpace(values[i]))
+                {
+                    continue;
+                }
+
                 var element = serializer.Deserialize(values[i], type);
                 array.SetValue(element, i);
             }

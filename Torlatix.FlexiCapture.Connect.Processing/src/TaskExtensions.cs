@@ -11,7 +11,7 @@ namespace Torlatix.FlexiCapture.Connect.Processing
 	{
 		public static async Task Execute(this Task task, string name, ILogger parentContext)
 		{
-			ILogger logContext = parentContext.ForContext("Task", (object) name, false);
+			ILogger logContext = parentContext.ForContext("Task", name, false);
 			try
 			{
 				logContext.Information(name + " started.");
@@ -29,13 +29,13 @@ namespace Torlatix.FlexiCapture.Connect.Processing
 
 		public static async Task<TResult> Execute<TResult>(this Task<TResult> task, string name, ILogger parentContext)
 		{
-			ILogger logContext = parentContext.ForContext("Task", (object) name, false);
+			ILogger logContext = parentContext.ForContext("Task", name, false);
 			try
 			{
 				logContext.Information(name + " started.");
-				TResult num = await task;
+				TResult result = await task;
 				logContext.Information(name + " finished.");
-				return num;
+				return result;
 			}
 			catch (Exception ex)
 			{

@@ -28,7 +28,7 @@ namespace Torlatix.FlexiCapture.Connect.Processing
 		{
 			// Written before the inner task starts, so the context is in the log even if the task
 			// throws synchronously.
-			Log.ForContext("Task", (object) Name, false).Information("app version: " + _version + ", url: " + _url + ", tenant: " + _tenant + ", project: " + _project);
+			Log.ForContext("Task", Name, false).Information("app version: " + _version + ", url: " + _url + ", tenant: " + _tenant + ", project: " + _project);
 			return _innerTask.Execute(cancellationToken);
 		}
 

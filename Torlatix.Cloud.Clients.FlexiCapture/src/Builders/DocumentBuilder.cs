@@ -116,7 +116,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
                 ProcessingStatus.PostVerification => 70,
                 ProcessingStatus.Export => 90,
                 ProcessingStatus.OutOfProcessing => 100,
-                0 => 100,
+                ProcessingStatus.None => 100,
                 ProcessingStatus.Done => 100,
                 ProcessingStatus.Fail => 100,
                 _ => 0,

@@ -75,8 +75,8 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
         public async Task<int> CreateBatch(string name, string description, IReadOnlyDictionary<string, string> properties, string batchType = null)
         {
             // An empty batch type name resolves to id 0 without a service call.
-            var batchId = await GetBatchTypeId(batchType);
-            return await CreateBatch(name, description, properties, batchId);
+            var batchTypeId = await GetBatchTypeId(batchType);
+            return await CreateBatch(name, description, properties, batchTypeId);
         }
 
         /// <summary>
@@ -222,10 +222,9 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
         {
             // Stage type 0 loads the stages for all batch types so any batch's stage can be
             // resolved.
-            var stagesResp = await Client.Execute(soapClient =>
+            var stages = await Client.Execute(soapClient =>
                 soapClient.GetProcessingStagesAsync(Context.ProjectId, 0,
                     -1, ""), Context);
-            var stages = stagesResp;
 
             var response = await Client.Execute(soapClient =>
                 soapClient.GetFilteredBatchesAsync(
@@ -246,9 +245,9 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
                     new filterRegParams()
                 ), Context);
 
-            // A batch with stage external id 0 maps to status -1. Batch names become keys, so
+            // A batch with stage external id 0 maps to OutOfProcessing. Batch names become keys, so
             // duplicate names make ToDictionary throw.
-            return response.Body.batches?.Select(x => new KeyValuePair<string, ProcessingStatus>(x.Name, (ProcessingStatus) (x.StageExternalId == 0 ? -1 : stages.Body.stages.Find(m => m.ExternalId == x.StageExternalId).Type))).ToDictionary(x => x.Key, x => x.Value) ?? new Dictionary<string, ProcessingStatus>();
+            return response.Body.batches?.Select(x => new KeyValuePair<string, ProcessingStatus>(x.Name, x.StageExternalId == 0 ? ProcessingStatus.OutOfProcessing : (ProcessingStatus) stages.Body.stages.Find(m => m.ExternalId == x.StageExternalId).Type)).ToDictionary(x => x.Key, x => x.Value) ?? new Dictionary<string, ProcessingStatus>();
         }
     }
 }

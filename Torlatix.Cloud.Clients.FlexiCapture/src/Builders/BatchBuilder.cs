@@ -127,9 +127,8 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
         {
             var documents = await GetAllDocuments().Execute(Context);
 
-            var idsExist = ids;
             // A null ids argument stays null so that all documents are returned.
-            var idsToLower = idsExist?.Select(x => x.ToLowerInvariant()).ToArray();
+            var idsToLower = ids?.Select(x => x.ToLowerInvariant()).ToArray();
 
             return GetContexts(documents, idsToLower)
                 .Select(x => new DocumentBuilder(_client, x))
@@ -189,8 +188,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
                     soapClient.GetDocumentsAsync(Context.SessionId, Context.BatchId),
                 Context);
 
-            var documents = response.ToArray();
-            return documents;
+            return response.ToArray();
         }
 
         /// <summary>
@@ -200,8 +198,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
         /// </summary>
         private Document CreateDocument(string externalId, string fileName, IReadOnlyDictionary<string, string> settings, bool noPredefinedProperties = false, int? docId = null)
         {
-            var dictionary = settings?.ToDictionary(pair => pair.Key, pair => pair.Value);
-            var settingsDictionary = dictionary ?? new Dictionary<string, string>();
+            var settingsDictionary = settings?.ToDictionary(pair => pair.Key, pair => pair.Value) ?? new Dictionary<string, string>();
 
             // Lowercasing here matches GetDocuments, which lowercases the requested ids before
             // comparing. A mixed-case external id is still found that way.
@@ -215,8 +212,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
             }
 
             var properties = new Document.PropertiesType();
-            var properties1 = PropertyTypes.Convert(settingsDictionary);
-            properties.AddRange(properties1);
+            properties.AddRange(PropertyTypes.Convert(settingsDictionary));
             
             var document = new Document
             {
@@ -241,8 +237,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
             // Reads the whole stream from its current position into memory. Convert.ToInt32 throws
             // OverflowException when the length is above Int32.MaxValue.
             var bytes = new BinaryReader(stream).ReadBytes(Convert.ToInt32(stream.Length));
-            var file = new File { Name = name, Bytes = bytes };
-            return file;
+            return new File { Name = name, Bytes = bytes };
         }
         
         /// <summary>
@@ -302,8 +297,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders
                     soapClient.GetBatchIdsRangeAsync(new GetBatchIdsRangeRequest(batchId, idsCount)),
                 Context);
 
-            var idsRange = new IdsRange(response.rangeBegin, response.rangeEnd);
-            return idsRange;
+            return new IdsRange(response.rangeBegin, response.rangeEnd);
         }
     }
 

@@ -68,7 +68,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.DataSet.Builders
                                   from column in dset.Elements(ns + "Column")
                                   select column;
 
-            var columns = columnsElements.Select(element =>
+            return columnsElements.Select(element =>
             {
                 var name = element.Attribute("Name")?.Value;
                 // The TryParse calls leave the default value when an attribute is missing or
@@ -82,8 +82,6 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.DataSet.Builders
 
                 return new DataSetColumn(name, type, isPk, isFiltered, notEmpty, maxVariantCount);
             }).ToArray();
-
-            return columns.ToArray();
         }
 
         /// <summary>

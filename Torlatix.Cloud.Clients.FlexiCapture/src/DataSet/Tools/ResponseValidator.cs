@@ -16,51 +16,37 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.DataSet.Tools
         /// </summary>
         internal static void EnsureSuccess<T>(this AddRecordsResponse response) where T : class, new()
         {
-            var body = response?.Body;
-            var records = body?.ErrorRecords;
-            records?.EnsureSuccess<T>();
+            response?.Body?.ErrorRecords?.EnsureSuccess<T>();
         }
 
         internal static void EnsureSuccess<T>(this AddMasterRecordsResponse response) where T : class, new()
         {
-            var body = response?.Body;
-            var records = body?.ErrorRecords;
-            records?.EnsureSuccess<T>();
+            response?.Body?.ErrorRecords?.EnsureSuccess<T>();
         }
 
         internal static void EnsureSuccess<T>(this DeleteMasterRecordsResponse response) where T : class, new()
         {
-            var body = response?.Body;
-            var records = body?.ErrorRecords;
-            records?.EnsureSuccess<T>();
+            response?.Body?.ErrorRecords?.EnsureSuccess<T>();
         }
 
         internal static void EnsureSuccess<T>(this UpdateMasterRecordsResponse response) where T : class, new()
         {
-            var body = response?.Body;
-            var records = body?.ErrorRecords;
-            records?.EnsureSuccess<T>();
+            response?.Body?.ErrorRecords?.EnsureSuccess<T>();
         }
 
         internal static void EnsureSuccess<T>(this UpdateRecordsResponse response) where T : class, new()
         {
-            var body = response?.Body;
-            var records = body?.ErrorRecords;
-            records?.EnsureSuccess<T>();
+            response?.Body?.ErrorRecords?.EnsureSuccess<T>();
         }
 
         internal static void EnsureSuccess<T>(this DeleteRecordsResponse response) where T : class, new()
         {
-            var body = response?.Body;
-            var records = body?.ErrorRecords;
-            records?.EnsureSuccess<T>();
+            response?.Body?.ErrorRecords?.EnsureSuccess<T>();
         }
 
         internal static void EnsureSuccess<T>(this AddMasterRecordsToTempVersionResponse response) where T : class, new()
         {
-            var body = response?.Body;
-            var records = body?.ErrorRecords;
-            records?.EnsureSuccess<T>();
+            response?.Body?.ErrorRecords?.EnsureSuccess<T>();
         }
 
         /// <summary>

@@ -26,9 +26,9 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Extensions
         {
             if (ex != null && exceptionPredicate != null)
             {
-                foreach (var innerExceptions in ex.InnerExceptions)
+                foreach (var innerException in ex.InnerExceptions)
                 {
-                    if (innerExceptions.TestRecursive(exceptionPredicate))
+                    if (innerException.TestRecursive(exceptionPredicate))
                     {
                         return true;
                     }

@@ -26,12 +26,10 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Services
 		private static Api.FlexiCaptureWebServiceSoapClient CreateSoapApiClient(string url,
 			string user, string password, IWebProxySettings webProxySettings)
 		{
-			var endpoinAddress = new EndpointAddress(url);
-			var userName = user;
-			var userPassword = password;
+			var endpointAddress = new EndpointAddress(url);
 			const bool isChainTrust = true;
 			return ServiceFactory.CreateSoapServiceClientBase<Api.FlexiCaptureWebServiceSoapClient,
-				Api.FlexiCaptureWebServiceSoap>(endpoinAddress, userName, userPassword, isChainTrust,
+				Api.FlexiCaptureWebServiceSoap>(endpointAddress, user, password, isChainTrust,
 				(binding, endpoint) => new Api.FlexiCaptureWebServiceSoapClient(binding, endpoint), webProxySettings);
 		}
 	}

@@ -99,11 +99,11 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.Builders.FileApi
 
             // ResponseContentRead waits for the whole response body before returning, so the
             // disposal below releases a fully read response.
-            using (HttpResponseMessage httpResponseMessageTask = await FileApiService.SendRequest(_context, parameters, Timeout, HttpCompletionOption.ResponseContentRead))
+            using (HttpResponseMessage response = await FileApiService.SendRequest(_context, parameters, Timeout, HttpCompletionOption.ResponseContentRead))
             {
                 // Any non-success status is raised as an HttpRequestException, so the method
                 // returning at all means the upload succeeded.
-                httpResponseMessageTask.EnsureSuccessStatusCode();
+                response.EnsureSuccessStatusCode();
             }
         }
     }

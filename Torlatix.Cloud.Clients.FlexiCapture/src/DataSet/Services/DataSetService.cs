@@ -48,9 +48,8 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.DataSet.Services
             var endpoint = new EndpointAddress(config.GetDataSetServiceUrl(tenant));
             var userName = config.User;
             var password = config.Password;
-            // Always true, so the binding is built with transport security whatever the configured
-            // URL.
-            var useTransportSecurity = true;
+            // Always true, so the server's certificate chain is checked when the URL is https.
+            const bool isChainTrust = true;
             Func<BasicHttpBinding, EndpointAddress, FlexiCaptureWebServiceSoapClient> factoryMethod =
                 (binding, endpointAddress) => new FlexiCaptureWebServiceSoapClient(binding, endpointAddress);
 
@@ -59,7 +58,7 @@ namespace Torlatix.Cloud.Clients.FlexiCapture.DataSet.Services
                 endpoint,
                 userName,
                 password,
-                useTransportSecurity,
+                isChainTrust,
                 factoryMethod,
                 webProxySettings,
                 timeout ?? _defaultTimeout);
